@@ -1,0 +1,5 @@
+// Stands in for the Unity engine, which these machines lack.
+namespace UnityEngine
+{
+    public class Material { }
+}

@@ -1,0 +1,15 @@
+using Xunit;
+
+
+public class GameDataManagerTests
+{
+    [Fact]
+    public void TankKeepsDefaultNameAndOtherListStaysEmpty()
+    {
+        var level = new CostLevelData();
+        level.坦克.unitStatsList.Add(new UnitStats());
+
+        Assert.Equal("Unit", level.坦克.unitStatsList[0].unitName);
+        Assert.Empty(level.步兵炮兵空军.unitStatsList);
+    }
+}
