@@ -37,3 +37,12 @@ public class CostLevelData
     public UnitTypeData 坦克 = new UnitTypeData();
     public UnitTypeData 步兵炮兵空军 = new UnitTypeData();
 }
+
+
+/// <summary>
+/// The component that holds every cost level, so Unity shows and saves them in the Inspector.
+/// </summary>
+public class GameDataManager : MonoBehaviour
+{
+    public List<CostLevelData> costLevelList = new List<CostLevelData>();
+}

@@ -2,4 +2,5 @@
 namespace UnityEngine
 {
     public class Material { }
+    public class MonoBehaviour { }
 }

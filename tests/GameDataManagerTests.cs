@@ -6,7 +6,9 @@ public class GameDataManagerTests
     [Fact]
     public void TankKeepsDefaultNameAndOtherListStaysEmpty()
     {
+        var manager = new GameDataManager();
         var level = new CostLevelData();
+        manager.costLevelList.Add(level);
         level.坦克.unitStatsList.Add(new UnitStats());
 
         Assert.Equal("Unit", level.坦克.unitStatsList[0].unitName);
