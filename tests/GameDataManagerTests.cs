@@ -7,8 +7,8 @@ public class GameDataManagerTests
     public void TankKeepsDefaultNameAndOtherListStaysEmpty()
     {
         var manager = new GameDataManager();
-        var level = new CostLevelData();
-        manager.costLevelList.Add(level);
+        manager.costLevelList.Add(new CostLevelData());
+        var level = manager.costLevelList[0];
         level.坦克.unitStatsList.Add(new UnitStats());
 
         Assert.Equal("Unit", level.坦克.unitStatsList[0].unitName);
